@@ -2,6 +2,11 @@ using UnityEngine;
 
 public partial class BasicController : MonoBehaviour
 {
+    public float transitionTime, speedLimit;
+    public bool moveDiagonally, mouseRotate, keyboardRotate;
+    private CharacterController controller;
+    private Animator anim;
+
     public BasicController()
     {
         transitionTime = 0.25f;
