@@ -25,7 +25,7 @@ public static class Time
 
 public static class Input
 {
-    public static string[] frame = [];
+    public static string[] frame;
     public static float GetAxis(string name) => float.Parse(frame[Array.IndexOf(["Horizontal", "Vertical", "Mouse X"], name)]);
     public static bool GetKey(KeyCode key) => frame.Contains(key.ToString());
 }
