@@ -34,24 +34,24 @@ public partial class BasicController : MonoBehaviour
                 speedLimit = 1.0f;
             }
 
-            float y = Input.GetAxis("Horizontal");
+            float x = Input.GetAxis("Horizontal");
             float z = Input.GetAxis("Vertical");
 
-            float x = y * speedLimit;          //NEW! - Implement speedLimit
+            float xSpeed = x * speedLimit;          //NEW! - Implement speedLimit
             float zSpeed = z * speedLimit;     //NEW! - Implement speedLimit
-            float speed = Mathf.Sqrt((y * y) + (z * z));
+            float speed = Mathf.Sqrt((x * x) + (z * z));
 
             if (z != 0 && !moveDiagonally)
-                x = 0.0f;
+                xSpeed = 0.0f;
 
             if (z != 0 && keyboardRotate)
-                transform.Rotate(Vector3.up * y);
+                transform.Rotate(Vector3.up * x);
 
             if (mouseRotate)
                 transform.Rotate(Vector3.up * Input.GetAxis("Mouse X") * Mathf.Sign(z));
 
             anim.SetFloat("zSpeed", zSpeed, transitionTime, Time.deltaTime);
-            anim.SetFloat("xSpeed", x, transitionTime, Time.deltaTime);
+            anim.SetFloat("xSpeed", xSpeed, transitionTime, Time.deltaTime);
             anim.SetFloat("Speed", speed, transitionTime, Time.deltaTime);
         }
     }
