@@ -37,8 +37,8 @@ public partial class BasicController : MonoBehaviour
             float x = Input.GetAxis("Horizontal");
             float z = Input.GetAxis("Vertical");
 
-            float xSpeed = x * speedLimit;          //NEW! - Implement speedLimit
-            float zSpeed = z * speedLimit;     //NEW! - Implement speedLimit
+            float xSpeed = x * speedLimit;
+            float zSpeed = z * speedLimit;
             float speed = Mathf.Sqrt((x * x) + (z * z));
 
             if (z != 0 && !moveDiagonally)
