@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class BasicController : MonoBehaviour
+public class BasicController : MonoBehaviour
 {
     public float transitionTime, speedLimit;
     public bool moveDiagonally, mouseRotate, keyboardRotate;
